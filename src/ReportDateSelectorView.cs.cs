@@ -159,6 +159,7 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = DateTime.MinValue;
                 _selectedEndDate = DateTime.MaxValue;
                 DialogResult = DialogResult.OK;               
+                this.Close();
             }
             else if(_dateValidation == true)
             {
@@ -169,8 +170,8 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = (DateTime)txtCustomDateRange1.Value;
                 _selectedEndDate = (DateTime)txtCustomDateRange2.Value;
                 DialogResult = DialogResult.OK;
+                this.Close();
             }
-            this.Close();
         }
 
         /// <summary>
@@ -188,6 +189,7 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = DateTime.MinValue;
                 _selectedEndDate = DateTime.MaxValue;
                 DialogResult = DialogResult.OK;      
+                this.Close();
             }
             else if(_dateValidation == true)
             {
@@ -196,8 +198,8 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = (DateTime)txtCustomDateRange1.Value;
                 _selectedEndDate = (DateTime)txtCustomDateRange2.Value;
                 DialogResult = DialogResult.OK;
+                this.Close();
             }
-            this.Close();
         }
 
         /// <summary>
@@ -215,6 +217,7 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = DateTime.MinValue;
                 _selectedEndDate = DateTime.MaxValue;
                 DialogResult = DialogResult.OK;      
+                this.Close();
             }
             else if(_dateValidation == true)
             {
@@ -223,8 +226,8 @@ namespace Obtedex.EncoreBasic.InfrastructureView
                 _selectedStartDate = (DateTime)txtCustomDateRange1.Value;
                 _selectedEndDate = (DateTime)txtCustomDateRange2.Value;
                 DialogResult = DialogResult.OK;
+                this.Close();
             }
-            this.Close();
         }
 
         /// <summary>

@@ -161,7 +161,7 @@ public class ReportDateSelectorViewTests
     [Fact]
     public void EndBeforeStartIsRefusedUntilTheRangeIsMended()
     {
-        foreach (string button in Buttons)
+        for (int i = 0; i < Buttons.Length; i++)
         {
             using (ReportDateSelectorView dialog = new ReportDateSelectorView(FirstInstalled, Today))
             {
@@ -171,27 +171,23 @@ public class ReportDateSelectorViewTests
                     Assert.Equal(Resources.ReportCustomDateError, dialog.InfoText);
                     Assert.Equal(EncoreBasicColor.ErrorForeColor, dialog.InfoForeColor);
                     Assert.Equal(EncoreBasicColor.ErrorBackColor, dialog.InfoBackColor);
-                }, button);
 
-                Assert.NotEqual(DialogResult.OK, result);
-                Assert.Equal(UserAction.None, dialog.UserAction);
+                    Find<Button>(dialog, Buttons[i]).PerformClick();
+                    Assert.True(dialog.Visible);
+                    Assert.Equal(DialogResult.None, dialog.DialogResult);
+                    Assert.Equal(UserAction.None, dialog.UserAction);
+
+                    Find<UltraCalendarCombo>(dialog, "txtCustomDateRange2").Value = Today;
+                    Assert.Equal(Resources.ReportCustomSelection, dialog.InfoText);
+                    Assert.Equal(EncoreBasicColor.TextColor, dialog.InfoForeColor);
+                    Assert.Equal(EncoreBasicColor.TransparentColor, dialog.InfoBackColor);
+                }, Buttons[i]);
+
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(Actions[i], dialog.UserAction);
+                Assert.Equal(Today, dialog.SelectedStartDate);
+                Assert.Equal(Today, dialog.SelectedEndDate);
             }
-        }
-
-        using (ReportDateSelectorView dialog = new ReportDateSelectorView(FirstInstalled, Today))
-        {
-            DialogResult result = ShowAndClick(dialog, () =>
-            {
-                SetRange(dialog, Today, Today.AddDays(-1));
-                Find<UltraCalendarCombo>(dialog, "txtCustomDateRange2").Value = Today;
-                Assert.Equal(Resources.ReportCustomSelection, dialog.InfoText);
-                Assert.Equal(EncoreBasicColor.TextColor, dialog.InfoForeColor);
-                Assert.Equal(EncoreBasicColor.TransparentColor, dialog.InfoBackColor);
-            }, "btnSave");
-
-            Assert.Equal(DialogResult.OK, result);
-            Assert.Equal(Today, dialog.SelectedStartDate);
-            Assert.Equal(Today, dialog.SelectedEndDate);
         }
     }
 
