@@ -27,9 +27,9 @@ namespace Obtedex.EncoreBasic.InfrastructureView
         #region Constructor
         /// <summary>
         /// ReportDateSelectorView constructor.
-        /// <param name="">startDate</param>First installed date.
-        /// <param name="">endDate</param>The current date.
         /// </summary>
+        /// <param name="startDate">First installed date.</param>
+        /// <param name="endDate">The current date.</param>
         public ReportDateSelectorView(DateTime startDate, DateTime endDate)
         {
             // The calendar limits and values must be set after InitializeComponent, which gives
